@@ -1,0 +1,14 @@
+/*
+ * Names one communications interface with its version and implementing type, all get-only.
+ */
+using System;
+
+namespace BECommunicationManager
+{
+   public class CommsInfo
+   {
+      public string CommsInterfaceName { get; }
+      public uint Version { get; }
+      public System.Type ImplementedType { get; }
+   }
+}

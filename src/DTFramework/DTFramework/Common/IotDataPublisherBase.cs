@@ -1,0 +1,37 @@
+/*
+ * Abstract publisher of IotData with the same lock-guarded subscriber list and Unsubscriber as the
+ * generic publisher, but with no method here that delivers values.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace DTFramework.DTFramework.Common
+{
+    public abstract partial class IotDataPublisherBase : IObservable<IotData>
+    {
+        protected IList<IObserver<IotData>> _subscribers;
+        protected object _subsribersLock;
+
+        public IDisposable Subscribe(IObserver<IotData> subscriber)
+        {
+            lock (_subsribersLock)
+                _subscribers.Add(subscriber);
+
+            return new Unsubscriber(this, subscriber);
+        }
+
+        protected partial class Unsubscriber : IDisposable
+        {
+            private IList<IObserver<IotData>> _subscribers;
+            private IObserver<IotData> _subscriber;
+
+            public void Dispose()
+            {
+                // Removes only this handle's subscriber, from the list it holds, after checking
+                // that the subscriber isn't null.
+                if (_subscriber != null)
+                    _subscribers.Remove(_subscriber);
+            }
+        }
+    }
+}
