@@ -8,6 +8,9 @@ namespace BECommunicationManager
 {
    public partial class CommsImplRegistry
    {
+      private List<CommsInfo> _stubInfo = new List<CommsInfo>();
+      private List<CommsInfo> _serviceInfo = new List<CommsInfo>();
+
       public System.Collections.Generic.IReadOnlyList<CommsInfo> GetSupportedStubs()
       {
          return _stubInfo;

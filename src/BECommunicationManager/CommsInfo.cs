@@ -10,5 +10,12 @@ namespace BECommunicationManager
       public string CommsInterfaceName { get; }
       public uint Version { get; }
       public System.Type ImplementedType { get; }
+
+      public CommsInfo(string commsInterfaceName, uint version, System.Type implementedType)
+      {
+         CommsInterfaceName = commsInterfaceName;
+         Version = version;
+         ImplementedType = implementedType;
+      }
    }
 }

@@ -12,7 +12,7 @@ namespace BECommunicationManager
 
         const uint Version = 1;
 
-        IMobileClientListenerHandler MobileClientListenerHandler { get; set; }
+        IMsgCloudQuerierListenerHandler MobileClientListenerHandler { get; set; }
         IGatewayListenerHandler GatewayListenerHandler { get; set; }
     }
 }

@@ -27,49 +27,49 @@ namespace Component
       /// </summary>
       /// <param name="querier"></param>
       /// <returns></returns>
-      public ComponentApiResultCode PreLoad(IComponentManager querier) { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode PreLoad(IComponentManager querier) { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 2nd step. Query the dependent components for needed interfaces.
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode RequestInterface(IComponentManager querier) { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode RequestInterface(IComponentManager querier) { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 3rd step
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode Init() { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode Init() { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 4th step
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode Start() { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode Start() { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 5th step
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode PreStop() { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode PreStop() { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 6th step
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode Stop() { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode Stop() { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 7th step
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode DeInit() { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode DeInit() { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// 8th Step
       /// </summary>
       /// <returns></returns>
-      public ComponentApiResultCode FreeInterface() { return ComponentApiResultCode.SUCCESS; }
+      public ComponentApiResultCode FreeInterface() { return ComponentApiResultCode.COMPONENT_API_SUCCESS; }
 
       /// <summary>
       /// The component aggregator needs to call this method when it is ready to start serving requests for other components.
@@ -82,7 +82,7 @@ namespace Component
          // By default the out reference is cleared to null while the result is still SUCCESS, so
          // callers need to check the reference as well as the code.
          outComponentInterface = null;
-         return ComponentApiResultCode.SUCCESS;
+         return ComponentApiResultCode.COMPONENT_API_SUCCESS;
       }
    }
 }

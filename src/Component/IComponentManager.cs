@@ -34,7 +34,7 @@ namespace Component
          // The default returns SUCCESS and ignores the name, enum and version arguments. It leaves
          // outComponentInterface untouched, so the caller's reference comes back exactly as it was
          // passed in, null included.
-         return ComponentApiResultCode.SUCCESS;
+         return ComponentApiResultCode.COMPONENT_API_SUCCESS;
       }
    }
 }

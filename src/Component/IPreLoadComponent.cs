@@ -10,7 +10,7 @@ namespace Component
       public ComponentApiResultCode GetComponentInterface(uint interfaceEnum, ref IComponentInterface outComponentInterface)
       {
          outComponentInterface = null;
-         return ComponentApiResultCode.SUCCESS;
+         return ComponentApiResultCode.COMPONENT_API_SUCCESS;
       }
    }
 }

@@ -11,8 +11,8 @@ namespace DTFramework.DTFramework.Common
 {
     public partial class GenericPublisherBase<T> : IObservable<T>
     {
-        protected IList<IObserver<T>> _subscribers;
-        protected object _subsribersLock;
+        protected IList<IObserver<T>> _subscribers = new List<IObserver<T>>();
+        protected object _subsribersLock = new object();
 
         public IDisposable Subscribe(IObserver<T> subscriber)
         {
@@ -37,6 +37,12 @@ namespace DTFramework.DTFramework.Common
         {
             private IList<IObserver<T>> _subscribers;
             private IObserver<T> _subscriber;
+
+            public Unsubscriber(GenericPublisherBase<T> publisher, IObserver<T> subscriber)
+            {
+                _subscribers = publisher._subscribers;
+                _subscriber = subscriber;
+            }
 
             public void Dispose()
             {

@@ -9,8 +9,8 @@ namespace DTFramework.DTFramework.Common
 {
     public abstract partial class IotDataPublisherBase : IObservable<IotData>
     {
-        protected IList<IObserver<IotData>> _subscribers;
-        protected object _subsribersLock;
+        protected IList<IObserver<IotData>> _subscribers = new List<IObserver<IotData>>();
+        protected object _subsribersLock = new object();
 
         public IDisposable Subscribe(IObserver<IotData> subscriber)
         {
@@ -24,6 +24,12 @@ namespace DTFramework.DTFramework.Common
         {
             private IList<IObserver<IotData>> _subscribers;
             private IObserver<IotData> _subscriber;
+
+            public Unsubscriber(IotDataPublisherBase publisher, IObserver<IotData> subscriber)
+            {
+                _subscribers = publisher._subscribers;
+                _subscriber = subscriber;
+            }
 
             public void Dispose()
             {

@@ -1,0 +1,9 @@
+/*
+ * One error entry of an IotErrorCollection.
+ */
+namespace DTFramework.DTFramework.Common
+{
+    public class IotError
+    {
+    }
+}
