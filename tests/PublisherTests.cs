@@ -4,6 +4,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using DTFramework.DTFramework.Common;
 using Xunit;
 
@@ -16,7 +17,7 @@ namespace Robotics.Tests
             public List<T> Values = new List<T>();
             public void OnCompleted() { }
             public void OnError(Exception error) { }
-            public void OnNext(T value) { Values.Add(value); }
+            public virtual void OnNext(T value) { Values.Add(value); }
         }
 
         class IotRecorder : IotDataSubscriberBase
@@ -36,6 +37,22 @@ namespace Robotics.Tests
             }
         }
 
+        // On its first value, disposes another handle from a second thread and gives it 200 ms.
+        class DisposingRecorder<T> : Recorder<T>
+        {
+            public IDisposable Other;
+            public Thread Thread;
+            public override void OnNext(T value)
+            {
+                base.OnNext(value);
+                if (Thread != null)
+                    return;
+                Thread = new Thread(() => Other.Dispose());
+                Thread.Start();
+                Thread.Join(200);
+            }
+        }
+
         [Fact]
         public void GenericPublisher_DisposedHandleStopsOnlyItsSubscriber()
         {
@@ -51,6 +68,32 @@ namespace Robotics.Tests
 
             Assert.Equal(new[] { "a" }, first.Values);
             Assert.Equal(new[] { "a", "b" }, second.Values);
+        }
+
+        [Fact]
+        public void Publishers_DisposeFromAnotherThreadWaitsForDelivery()
+        {
+            var publisher = new GenericPublisherBase<string>();
+            var disposer = new DisposingRecorder<string>();
+            var other = new Recorder<string>();
+            publisher.Subscribe(disposer);
+            disposer.Other = publisher.Subscribe(other);
+            var iotPublisher = new IotPublisher();
+            var iotDisposer = new DisposingRecorder<IotData>();
+            var iotOther = new Recorder<IotData>();
+            iotPublisher.Subscribe(iotDisposer);
+            iotDisposer.Other = iotPublisher.Subscribe(iotOther);
+            var data = new IotData();
+
+            publisher.CallSubscribersOnNext("a");
+            iotPublisher.Publish(data);
+            disposer.Thread.Join();
+            iotDisposer.Thread.Join();
+            publisher.CallSubscribersOnNext("b");
+            iotPublisher.Publish(new IotData());
+
+            Assert.Equal(new[] { "a" }, other.Values);
+            Assert.Same(data, Assert.Single(iotOther.Values));
         }
 
         [Fact]

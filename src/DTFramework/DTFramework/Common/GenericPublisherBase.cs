@@ -26,8 +26,8 @@ namespace DTFramework.DTFramework.Common
         {
             lock (_subsribersLock)
             {
-                // The lock is held across all OnNext calls, so a Subscribe from another thread
-                // waits until every subscriber has been notified.
+                // The lock is held across all OnNext calls, so a Subscribe or Dispose from another
+                // thread waits until every subscriber has been notified.
                 foreach (IObserver<T> subscriber in _subscribers)
                     subscriber.OnNext(value);
             }
@@ -37,19 +37,22 @@ namespace DTFramework.DTFramework.Common
         {
             private IList<IObserver<T>> _subscribers;
             private IObserver<T> _subscriber;
+            private object _subsribersLock;
 
             public Unsubscriber(GenericPublisherBase<T> publisher, IObserver<T> subscriber)
             {
                 _subscribers = publisher._subscribers;
                 _subscriber = subscriber;
+                _subsribersLock = publisher._subsribersLock;
             }
 
             public void Dispose()
             {
-                // Only the subscriber this handle was made for is removed, and a null subscriber
-                // is skipped.
+                // Only the subscriber this handle was made for is removed, under the publisher's
+                // lock, and a null subscriber is skipped.
                 if (_subscriber != null)
-                    _subscribers.Remove(_subscriber);
+                    lock (_subsribersLock)
+                        _subscribers.Remove(_subscriber);
             }
         }
     }

@@ -24,19 +24,22 @@ namespace DTFramework.DTFramework.Common
         {
             private IList<IObserver<IotData>> _subscribers;
             private IObserver<IotData> _subscriber;
+            private object _subsribersLock;
 
             public Unsubscriber(IotDataPublisherBase publisher, IObserver<IotData> subscriber)
             {
                 _subscribers = publisher._subscribers;
                 _subscriber = subscriber;
+                _subsribersLock = publisher._subsribersLock;
             }
 
             public void Dispose()
             {
-                // Removes only this handle's subscriber, from the list it holds, after checking
-                // that the subscriber isn't null.
+                // Removes only this handle's subscriber, from the list it holds under the
+                // publisher's lock, after checking that the subscriber isn't null.
                 if (_subscriber != null)
-                    _subscribers.Remove(_subscriber);
+                    lock (_subsribersLock)
+                        _subscribers.Remove(_subscriber);
             }
         }
     }
