@@ -55,10 +55,10 @@ namespace BECommunicationManager
       /// Reading an element from this IList gives a copy of the struct, so setting a property on it
       /// leaves the stored entry unchanged; write the changed copy back through the indexer.
       /// </summary>
-      IList<CncMobileEfficiencyDataUnit> _cncEfficiencyDataList;
+      IList<CncMobileEfficiencyDataUnit> _efficiencyDataUnits;
 
       public string CncId { readonly get { return _cncId; } set { _cncId = value; } }
-      public IList<CncMobileEfficiencyDataUnit> EfficiencyDataUnits { readonly get { return _cncEfficiencyDataList; } set { _cncEfficiencyDataList = value; } }
+      public IList<CncMobileEfficiencyDataUnit> EfficiencyDataUnits { readonly get { return _efficiencyDataUnits; } set { _efficiencyDataUnits = value; } }
    }
 
    /// <summary>

@@ -1,14 +1,14 @@
 /*
  * Query outcome pairing an IotStatus with the result text; QueryResultStr reads and writes the
- * iotStatusMsg field.
+ * queryResultStr field.
  */
 namespace BECommunicationManager
 {
     public struct QueryResult
     {
         private IotStatus iotStatus;
-        private string iotStatusMsg;
+        private string queryResultStr;
         public IotStatus QueryStatus { readonly get => iotStatus; set => iotStatus = value; }
-        public string QueryResultStr { readonly get => iotStatusMsg; set => iotStatusMsg = value; }
+        public string QueryResultStr { readonly get => queryResultStr; set => queryResultStr = value; }
     }
 }
